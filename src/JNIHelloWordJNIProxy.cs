@@ -19,7 +19,7 @@ namespace ObjectOrientedJNI_MCPP
         public virtual ObjectOrientedJNI.JObject PrintMessage(ObjectOrientedJNI.JObject p0,System.Int32 p1) {return null;}
 
         public virtual int PrintMessage(int p0)
-        { int rvalue=default(int); return rvalue; }
+        { return 0; }
         public virtual void PrintMessage() { }
     }
 }
